@@ -34,6 +34,15 @@ public class AndroidPermissionsUsage
     }
 
     /// <summary>
+    /// Starts the permissions usage when the game loads.
+    /// </summary>
+    [UnityEngine.RuntimeInitializeOnLoadMethod]
+    public static void OnGameLoad()
+    {
+        Instance.InitiatePermissionsUsage();
+    }
+
+    /// <summary>
     /// Initiates the permissions usage.
     /// </summary>
     public void InitiatePermissionsUsage()
